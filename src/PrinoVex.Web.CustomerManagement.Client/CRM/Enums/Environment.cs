@@ -1,0 +1,8 @@
+namespace PrinoVex.Web.CustomerManagement.Client.Enums
+{
+    public enum Environment
+    {
+        Development,
+        Production
+    }
+}
